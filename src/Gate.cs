@@ -1,0 +1,5 @@
+using UnityEngine;
+[System.Serializable]
+public class Gate : MonoBehaviour{
+    public int key;
+}
